@@ -70,6 +70,12 @@ namespace Kalkulator_taksi.Tests
         }
 
         [Fact]
+        public void Neispravan_iznos_daje_poruku_umesto_pada()
+        {
+            Assert.Equal("Унесите исправан износ", Taksa(0, "abc"));
+        }
+
+        [Fact]
         public void Glavna_otvara_pravne_lekove_a_Nazad_vraca_glavnu()
         {
             Glavna glavna = new Glavna();

@@ -22,7 +22,11 @@ namespace Kalkulator_taksi.Forme
 
         private void btnIzracunaj2_Click(object sender, EventArgs e)
         {
-            iznos = double.Parse(txtVrednost2.Text);
+            if (!double.TryParse(txtVrednost2.Text, out iznos))
+            {
+                label3.Text = "Унесите исправан износ";
+                return;
+            }
             if (comboBox1.SelectedIndex == 0) //жалба против пресуде
             {
                 if (iznos <= 10000)
